@@ -1,0 +1,1188 @@
+CREATE TABLE dbo.AttachFile (
+	AttachFileId NVarChar(50) NOT NULL,
+	ToKeyId NVarChar(50),
+	AttachSource NVarChar(MAX),
+	AttachUrl NVarChar(1000),
+	MenuId NVarChar(50),
+	PRIMARY KEY (AttachFileId)
+)
+GO
+CREATE TABLE dbo.Base_Components (
+	ComponentsId NVarChar(50) NOT NULL,
+	ComponentsCode NVarChar(50),
+	ComponentsName NVarChar(50),
+	Remark NVarChar(50),
+	PRIMARY KEY (ComponentsId)
+)
+GO
+CREATE TABLE dbo.Base_Consumables (
+	ConsumablesId NVarChar(50) NOT NULL,
+	ConsumablesCode NVarChar(50),
+	ConsumablesName NVarChar(50),
+	ConsumablesType NVarChar(50),
+	SteelType NVarChar(50),
+	SteelFormat NVarChar(50),
+	Remark NVarChar(500),
+	UserFlux NVarChar(30),
+	PRIMARY KEY (ConsumablesId)
+)
+GO
+CREATE TABLE dbo.Base_DNCompare (
+	DNCompareId NVarChar(50) NOT NULL,
+	PipeSize Decimal(9,2),
+	OutSizeDia Decimal(9,2),
+	SCH10 Decimal(9,2),
+	SCH20 Decimal(9,2),
+	SCH30 Decimal(9,2),
+	STD Decimal(9,2),
+	SCH40 Decimal(9,2),
+	SCH60 Decimal(9,2),
+	XS Decimal(9,2),
+	SCH80 Decimal(9,2),
+	SCH100 Decimal(9,2),
+	SCH120 Decimal(9,2),
+	SCH140 Decimal(9,2),
+	SCH160 Decimal(9,2),
+	XXS Decimal(9,2),
+	DN Int,
+	SCH5 Decimal(9,2),
+	SCH5S Decimal(9,2),
+	SCH10S Decimal(9,2),
+	SCH40S Decimal(9,2),
+	SCH80S Decimal(9,2),
+	OutSize_FB Decimal(9,2),
+	SCH_FB Decimal(9,2),
+	DN_FB Int,
+	PRIMARY KEY (DNCompareId)
+)
+GO
+CREATE TABLE dbo.Base_Defect (
+	DefectId Int NOT NULL,
+	DefectName NVarChar(60),
+	DefectEngName NVarChar(60),
+	PRIMARY KEY (DefectId)
+)
+GO
+CREATE TABLE dbo.Base_DetectionRate (
+	DetectionRateId NVarChar(50) NOT NULL,
+	DetectionRateCode NVarChar(50),
+	DetectionRateValue Int,
+	Remark NVarChar(500),
+	PRIMARY KEY (DetectionRateId)
+)
+GO
+CREATE TABLE dbo.Base_DetectionType (
+	DetectionTypeId NVarChar(50) NOT NULL,
+	DetectionTypeCode NVarChar(50),
+	DetectionTypeName NVarChar(50),
+	SysType NVarChar(50),
+	SecuritySpace Decimal(18,4),
+	InjuryDegree NVarChar(100),
+	Remark NVarChar(500),
+	TestStandard NVarChar(100),
+	TechLevel NVarChar(20),
+	PRIMARY KEY (DetectionTypeId)
+)
+GO
+CREATE TABLE dbo.Base_GrooveType (
+	GrooveTypeId NVarChar(50) NOT NULL,
+	GrooveTypeCode NVarChar(50),
+	GrooveTypeName NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (GrooveTypeId)
+)
+GO
+CREATE TABLE dbo.Base_Material (
+	MaterialId NVarChar(50) NOT NULL,
+	MaterialCode NVarChar(50),
+	MaterialType NVarChar(50),
+	SteelType NVarChar(50),
+	MaterialClass NVarChar(50),
+	MaterialGroup NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (MaterialId)
+)
+GO
+CREATE TABLE dbo.Base_Medium (
+	MediumId NVarChar(50) NOT NULL,
+	MediumCode NVarChar(50),
+	MediumName NVarChar(50),
+	MediumAbbreviation NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (MediumId)
+)
+GO
+CREATE TABLE dbo.Base_PIPClass (
+	PIPClassId NVarChar(50) NOT NULL,
+	PIPClassCode NVarChar(50),
+	PIPClassName NVarChar(50),
+	Remark NChar(10),
+	PRIMARY KEY (PIPClassId)
+)
+GO
+CREATE TABLE dbo.Base_PipingClass (
+	PipingClassId NVarChar(50) NOT NULL,
+	PipingClassCode NVarChar(50),
+	PipingClassName NVarChar(50),
+	Remark NVarChar(500),
+	PNO NVarChar(50),
+	PRIMARY KEY (PipingClassId)
+)
+GO
+CREATE TABLE dbo.Base_PipingClassDetail (
+	PipingClassDetailId NVarChar(50) NOT NULL,
+	PipingClassId NVarChar(50),
+	WeldTypeId NVarChar(50),
+	DetectionTypeId NVarChar(50),
+	DetectionRateId NVarChar(50),
+	SizeMin Decimal(18,2),
+	SizeMax Decimal(18,2),
+	ThicknessMin Decimal(18,2),
+	ThicknessMax Decimal(18,2),
+	PRIMARY KEY (PipingClassDetailId)
+)
+GO
+CREATE TABLE dbo.Base_Post (
+	PostId NVarChar(50) NOT NULL,
+	PostName NVarChar(20) NOT NULL,
+	PostType NChar(1) NOT NULL,
+	SortIndex Int,
+	Remark NVarChar(300),
+	PRIMARY KEY (PostId)
+)
+GO
+CREATE TABLE dbo.Base_Pressure (
+	PressureId NVarChar(50) NOT NULL,
+	PressureCode NVarChar(50),
+	PressureName NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (PressureId)
+)
+GO
+CREATE TABLE dbo.Base_Project (
+	ProjectId NVarChar(50) NOT NULL,
+	ProjectCode NVarChar(20),
+	ProjectName NVarChar(100),
+	ShortName NVarChar(30),
+	ProjectTypeId NVarChar(50),
+	ProjectAddress NVarChar(100),
+	StartDate DateTime,
+	EndDate DateTime,
+	Area Decimal(18,2),
+	ProjectAmount NVarChar(1000),
+	ProjectPrincipal NVarChar(20),
+	Remark NVarChar(300),
+	IsClosed Bit,
+	ConstructionPrincipal NVarChar(20),
+	ProjectArea NChar(1),
+	EnProjectName NVarChar(150),
+	PRIMARY KEY (ProjectId)
+)
+GO
+CREATE TABLE dbo.Base_ProjectType (
+	ProjectTypeId NVarChar(50) NOT NULL,
+	ProjectTypeName NVarChar(50),
+	Remark NChar(10),
+	PRIMARY KEY (ProjectTypeId)
+)
+GO
+CREATE TABLE dbo.Base_QueProject (
+	QueProjectId NVarChar(10) NOT NULL,
+	QueProjectName NVarChar(100),
+	PRIMARY KEY (QueProjectId)
+)
+GO
+CREATE TABLE dbo.Base_Unit (
+	UnitId NVarChar(50) NOT NULL,
+	UnitCode NVarChar(20),
+	UnitName NVarChar(50),
+	ProjectRange NVarChar(500),
+	Corporate NVarChar(20),
+	Address NVarChar(50),
+	Telephone NVarChar(20),
+	Fax NVarChar(20),
+	InTime DateTime,
+	OutTime DateTime,
+	UnitTypeId NVarChar(50),
+	SortIndex Int,
+	PRIMARY KEY (UnitId)
+)
+GO
+CREATE TABLE dbo.Base_UnitType (
+	UnitTypeId NVarChar(50) NOT NULL,
+	UnitTypeName NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (UnitTypeId)
+)
+GO
+CREATE TABLE dbo.Base_WeldJointImage (
+	JointImageId NVarChar(50) NOT NULL,
+	JointImageName NVarChar(200),
+	Remark NVarChar(500),
+	PRIMARY KEY (JointImageId)
+)
+GO
+CREATE TABLE dbo.Base_WeldJointImageItem (
+	JointImageItemId NVarChar(50) NOT NULL,
+	JointImageId NVarChar(50),
+	WeldJointImageItemCode NVarChar(50),
+	WeldingMethodId NVarChar(50),
+	WeldCurrent NVarChar(50),
+	WeldVoltage NVarChar(50),
+	WeldSpeed NVarChar(50),
+	PRIMARY KEY (JointImageItemId)
+)
+GO
+CREATE TABLE dbo.Base_WeldType (
+	WeldTypeId NVarChar(50) NOT NULL,
+	WeldTypeCode NVarChar(50),
+	WeldTypeName NVarChar(50),
+	Remark NVarChar(500),
+	Flag NVarChar(2),
+	PRIMARY KEY (WeldTypeId)
+)
+GO
+CREATE TABLE dbo.Base_WeldingLocation (
+	WeldingLocationId NVarChar(50) NOT NULL,
+	WeldingLocationCode NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (WeldingLocationId)
+)
+GO
+CREATE TABLE dbo.Base_WeldingMethod (
+	WeldingMethodId NVarChar(50) NOT NULL,
+	WeldingMethodCode NVarChar(50),
+	WeldingMethodName NVarChar(50),
+	ConsumablesType NVarChar(10),
+	Remark NVarChar(500),
+	PRIMARY KEY (WeldingMethodId)
+)
+GO
+CREATE TABLE dbo.Batch_BatchTrust (
+	TrustBatchId NVarChar(50) NOT NULL,
+	TrustBatchCode NVarChar(50),
+	TrustDate DateTime,
+	ProjectId NVarChar(50),
+	UnitId NVarChar(50),
+	InstallationId NVarChar(50),
+	WorkAreaId NVarChar(50),
+	DetectionTypeId NVarChar(50),
+	PipelineId NVarChar(50),
+	TrustType NVarChar(1),
+	IsCheck Bit,
+	TopointBatch NVarChar(MAX),
+	NDEUuit NVarChar(50),
+	QuaCertFile NVarChar(50),
+	AcceptStandard NVarChar(50),
+	SurfaceState NVarChar(50),
+	DetectionTiming NVarChar(50),
+	GrooveTypeId NVarChar(50),
+	WeldingMethodId NVarChar(50),
+	IsWelderFirst Bit,
+	PRIMARY KEY (TrustBatchId)
+)
+GO
+CREATE TABLE dbo.Batch_BatchTrustItem (
+	TrustBatchItemId NVarChar(50) NOT NULL,
+	TrustBatchId NVarChar(50),
+	PointBatchItemId NVarChar(50),
+	RepairRecordId NVarChar(50),
+	WeldJointId NVarChar(50),
+	CreateDate DateTime,
+	RepairNum Int,
+	TrustNum Int,
+	FilmNum Int,
+	IsCancelTrust Bit,
+	PRIMARY KEY (TrustBatchItemId)
+)
+GO
+CREATE TABLE dbo.Batch_NDE (
+	NDEID VarChar(50) NOT NULL,
+	TrustBatchId NVarChar(50),
+	ProjectId NVarChar(50) NOT NULL,
+	UnitId NVarChar(50) NOT NULL,
+	InstallationId NVarChar(50),
+	NDEUnit NVarChar(50),
+	NDECode NVarChar(50) NOT NULL,
+	NDEDate DateTime,
+	NDEMan VarChar(50),
+	AuditDate DateTime,
+	Remark VarChar(100),
+	PRIMARY KEY (NDEID)
+)
+GO
+CREATE TABLE dbo.Batch_NDEItem (
+	NDEItemID NVarChar(50) NOT NULL,
+	NDEID VarChar(50) NOT NULL,
+	TrustBatchItemId NVarChar(50),
+	DetectionTypeId NVarChar(50),
+	RequestDate DateTime,
+	RepairLocation NVarChar(50),
+	TotalFilm Int,
+	PassFilm Int,
+	CheckResult VarChar(20),
+	NDEReportNo NVarChar(50),
+	FilmDate DateTime,
+	ReportDate DateTime,
+	SubmitDate DateTime,
+	CheckDefects NVarChar(100),
+	JudgeGrade NVarChar(10),
+	Remark VarChar(100),
+	PRIMARY KEY (NDEItemID)
+)
+GO
+CREATE TABLE dbo.Batch_PointBatch (
+	PointBatchId NVarChar(50) NOT NULL,
+	PointBatchCode NVarChar(100),
+	ProjectId NVarChar(50),
+	UnitId NVarChar(50),
+	InstallationId NVarChar(50),
+	PipelineId NVarChar(50),
+	DetectionTypeId NVarChar(50),
+	DetectionRateId NVarChar(50),
+	WelderId NVarChar(50),
+	MediumId NVarChar(50),
+	MaterialId NVarChar(50),
+	WeldTypeId NVarChar(50),
+	StartDate DateTime,
+	EndDate DateTime,
+	ClearDate DateTime,
+	IsTrust Bit,
+	IsCheck Bit,
+	PRIMARY KEY (PointBatchId)
+)
+GO
+CREATE TABLE dbo.Batch_PointBatchItem (
+	PointBatchItemId NVarChar(50) NOT NULL,
+	PointBatchId NVarChar(50),
+	WeldJointId NVarChar(50),
+	PointState Char(1),
+	PointDate DateTime,
+	RepairDate DateTime,
+	CutDate DateTime,
+	CreatDate DateTime,
+	WeldingDate DateTime,
+	Remark NVarChar(150),
+	OldPointState Char(1),
+	OldPointDate DateTime,
+	IsCheckRepair Bit,
+	IsBuildTrust Bit,
+	IsWelderFirst Bit,
+	IsPipelineFirst Bit,
+	ToPointBatchItemId NVarChar(50),
+	AcceptLevel NVarChar(10),
+	IsAudit Bit,
+	RepairRecordId NVarChar(50),
+	BatchOrder Int,
+	IsCompletedPoint Bit,
+	JLAudit NVarChar(50),
+	GLGSAudit NVarChar(50),
+	QTAudit NVarChar(50),
+	PRIMARY KEY (PointBatchItemId)
+)
+GO
+CREATE TABLE dbo.Check_CheckList (
+	CheckId NVarChar(50) NOT NULL,
+	ProjectArea NChar(1),
+	CheckArea NVarChar(150),
+	Checker NVarChar(50),
+	CheckDate DateTime,
+	CheckDef NVarChar(500),
+	IsPass Bit,
+	CheckUrl NVarChar(500),
+	ReChecker NVarChar(50),
+	ReCheckDate DateTime,
+	ReCheckResult Bit,
+	ReCheckUrl NVarChar(150),
+	Flag NChar(1),
+	PRIMARY KEY (CheckId)
+)
+GO
+CREATE TABLE dbo.Common_ReportServer (
+	ReportId NChar(3) NOT NULL,
+	TabContent NText,
+	ReportName NVarChar(100),
+	InitTabContent NText,
+	projectId NVarChar(50) NOT NULL,
+	PRIMARY KEY (ReportId, projectId)
+)
+GO
+CREATE TABLE dbo.Email_Params (
+	EmailParamsID VarChar(50) NOT NULL,
+	EmailFwq VarChar(50),
+	EmailDk VarChar(50),
+	EmailYx VarChar(50),
+	EmailUsername VarChar(50),
+	EmailPass VarChar(50),
+	PRIMARY KEY (EmailParamsID)
+)
+GO
+CREATE TABLE dbo.Email_Pop (
+	EmailID VarChar(50) NOT NULL,
+	EmailFwq VarChar(50),
+	EmailDk VarChar(50),
+	EmailYx VarChar(50),
+	EmailUsername VarChar(50),
+	EmailPass VarChar(50),
+	CreateTime VarChar(50),
+	CreateName VarChar(50),
+	UpdateTime VarChar(50),
+	UpdateName VarChar(50),
+	PRIMARY KEY (EmailID)
+)
+GO
+CREATE TABLE dbo.Email_SendLog (
+	EmailId VarChar(50) NOT NULL,
+	EmailTile VarChar(255),
+	EmailContent Text,
+	EmailURL VarChar(50),
+	EmailName VarChar(50),
+	EmailStatus VarChar(10),
+	CreateTime DateTime,
+	CreateName VarChar(50),
+	ErrorMsg NText,
+	PRIMARY KEY (EmailId)
+)
+GO
+CREATE TABLE dbo.Email_SendTemplate (
+	EmailId VarChar(50) NOT NULL,
+	EmailParamsID VarChar(50) NOT NULL,
+	EailTiaoJian VarChar(500),
+	EmailUserYN Int,
+	EmailTitle VarChar(500),
+	EmailContext Text,
+	CreateName VarChar(500),
+	CreateTime DateTime,
+	UpdateName VarChar(500),
+	UpdateTime DateTime,
+	EmailDesc VarChar(500),
+	PRIMARY KEY (EmailId)
+)
+GO
+CREATE TABLE dbo.Email_ToPeople (
+	EmID VarChar(50) NOT NULL,
+	EmtempID VarChar(50) NOT NULL,
+	EmuserID VarChar(50),
+	EmuserName VarChar(50),
+	EmuaerEmailAddress VarChar(100),
+	EMPeopleType VarChar(5),
+	PRIMARY KEY (EmID)
+)
+GO
+CREATE TABLE dbo.FileControl_CompanyStandards (
+	CompanyStandardsId NVarChar(50) NOT NULL,
+	CompanyStandardsCode NVarChar(100),
+	CompanyStandardsName NVarChar(100),
+	Abstract NVarChar(500),
+	CompileMan NVarChar(50),
+	CompileDate DateTime,
+	Remarks NVarChar(1000),
+	AttachUrl NVarChar(2000),
+	PRIMARY KEY (CompanyStandardsId)
+)
+GO
+CREATE TABLE dbo.FileControl_DomesticLawsRegulations (
+	DomesticLawsRegulationsId NVarChar(50) NOT NULL,
+	DomesticLawsRegulationsCode NVarChar(100),
+	DomesticLawsRegulationsName NVarChar(100),
+	Abstract NVarChar(500),
+	CompileMan NVarChar(50),
+	CompileDate DateTime,
+	Remarks NVarChar(1000),
+	AttachUrl NVarChar(2000),
+	PRIMARY KEY (DomesticLawsRegulationsId)
+)
+GO
+CREATE TABLE dbo.FileControl_DomesticStandards (
+	DomesticStandardsId NVarChar(50) NOT NULL,
+	DomesticStandardsCode NVarChar(100),
+	DomesticStandardsName NVarChar(100),
+	Abstract NVarChar(500),
+	CompileMan NVarChar(50),
+	CompileDate DateTime,
+	Remarks NVarChar(1000),
+	AttachUrl NVarChar(2000),
+	PRIMARY KEY (DomesticStandardsId)
+)
+GO
+CREATE TABLE dbo.FileControl_ForeignStandards (
+	ForeignStandardsId NVarChar(50) NOT NULL,
+	ForeignStandardsCode NVarChar(100),
+	ForeignStandardsName NVarChar(100),
+	Abstract NVarChar(500),
+	CompileMan NVarChar(50),
+	CompileDate DateTime,
+	Remarks NVarChar(1000),
+	AttachUrl NVarChar(2000),
+	PRIMARY KEY (ForeignStandardsId)
+)
+GO
+CREATE TABLE dbo.Hard_Report (
+	HardReportId NVarChar(50) NOT NULL,
+	HardTrustItemID NVarChar(50),
+	WeldJointId NVarChar(50),
+	HardReportNo NChar(10),
+	TestingPointNo NVarChar(20),
+	HardNessValue1 Int,
+	HardNessValue2 Int,
+	HardNessValue3 Int,
+	Remark NVarChar(50),
+	PRIMARY KEY (HardReportId)
+)
+GO
+CREATE TABLE dbo.Hard_Trust (
+	HardTrustID NVarChar(50) NOT NULL,
+	HardTrustNo NVarChar(50),
+	HardTrustUnit NVarChar(50),
+	HardTrustDate DateTime,
+	AuditMan NVarChar(50),
+	AuditDate DateTime,
+	HardnessRate NVarChar(50),
+	HardnessMethod NVarChar(50),
+	CheckUnit NVarChar(50),
+	ProjectId NVarChar(50),
+	InstallationId NVarChar(50),
+	DetectionTime NVarChar(50),
+	Sendee NVarChar(50),
+	Standards NVarChar(50),
+	InspectionNum NVarChar(50),
+	CheckNum NVarChar(50),
+	TestWeldNum NVarChar(50),
+	HardTrustMan VarChar(50),
+	PRIMARY KEY (HardTrustID)
+)
+GO
+CREATE TABLE dbo.Hard_TrustItem (
+	HardTrustItemID NVarChar(50) NOT NULL,
+	HardTrustID NVarChar(50),
+	HotProessTrustItemId NVarChar(50),
+	WeldJointId NVarChar(50),
+	IsPass Bit,
+	IsTrust Bit,
+	PRIMARY KEY (HardTrustItemID)
+)
+GO
+CREATE TABLE dbo.HotProess_Report (
+	HotProessReportId NVarChar(50) NOT NULL,
+	HotProessTrustItemId NVarChar(50),
+	WeldJointId NVarChar(50),
+	PointCount Int,
+	RequiredT VarChar(20),
+	ActualT VarChar(20),
+	RequestTime VarChar(20),
+	ActualTime VarChar(20),
+	RecordChartNo VarChar(20),
+	PRIMARY KEY (HotProessReportId)
+)
+GO
+CREATE TABLE dbo.HotProess_Trust (
+	HotProessTrustId NVarChar(50) NOT NULL,
+	HotProessTrustNo NVarChar(50),
+	ProessDate DateTime,
+	InstallationId NVarChar(50),
+	ProjectId NVarChar(50),
+	UnitId NVarChar(50),
+	Tabler NVarChar(50),
+	Remark NVarChar(100),
+	ProessMethod NVarChar(50),
+	ProessEquipment NVarChar(50),
+	PRIMARY KEY (HotProessTrustId)
+)
+GO
+CREATE TABLE dbo.HotProess_TrustItem (
+	HotProessTrustItemId NVarChar(50) NOT NULL,
+	HotProessTrustId NVarChar(50),
+	WeldJointId NVarChar(50),
+	IsPass Bit,
+	IsHardness Bit,
+	IsTrust Bit,
+	HardTrustItemID NVarChar(50),
+	IsCompleted Bit,
+	PRIMARY KEY (HotProessTrustItemId)
+)
+GO
+CREATE TABLE dbo.PMI_Delegation (
+	Id NVarChar(50) NOT NULL,
+	DelegationNo NVarChar(50) NOT NULL,
+	DelegationDate DateTime,
+	ProjectId NVarChar(50) NOT NULL,
+	InstallationId NVarChar(50),
+	UnitId NVarChar(50),
+	DetectionStandard NVarChar(50),
+	Tabler NVarChar(50),
+	Remark NVarChar(255),
+	CreatedTime DateTime,
+	PRIMARY KEY (Id)
+)
+GO
+CREATE TABLE dbo.PMI_DelegationDetails (
+	Id NVarChar(50) NOT NULL,
+	PMIId NVarChar(50) NOT NULL,
+	JointId NVarChar(50) NOT NULL,
+	QualityNo NVarChar(255),
+	Acceptance NVarChar(255),
+	Status Int NOT NULL,
+	checkTime DateTime,
+	reportNo NVarChar(50),
+	reportTime DateTime,
+	PRIMARY KEY (Id)
+)
+GO
+CREATE TABLE dbo.PTP_AItemEndCheck (
+	AItemCheckId NVarChar(50) NOT NULL,
+	PipelineId NVarChar(50),
+	CheckMan VarChar(20),
+	CheckDate DateTime,
+	DealMan VarChar(20),
+	DealDate DateTime,
+	Remark VarChar(200),
+	PRIMARY KEY (AItemCheckId)
+)
+GO
+CREATE TABLE dbo.PTP_BItemEndCheck (
+	BItemCheckId NVarChar(50) NOT NULL,
+	PipelineId NVarChar(50),
+	CheckMan VarChar(20),
+	CheckDate DateTime,
+	DealMan VarChar(20),
+	DealDate DateTime,
+	Remark VarChar(200),
+	PRIMARY KEY (BItemCheckId)
+)
+GO
+CREATE TABLE dbo.PTP_PipelineList (
+	PT_PipeId NVarChar(50) NOT NULL,
+	PTP_ID NVarChar(50),
+	PipelineId NVarChar(50),
+	PT_DataType Char(2),
+	PRIMARY KEY (PT_PipeId)
+)
+GO
+CREATE TABLE dbo.PTP_TestPackage (
+	PTP_ID NVarChar(50) NOT NULL,
+	UnitId NVarChar(50),
+	TestPackageNo VarChar(50),
+	TestPackageName VarChar(50),
+	TestHeat VarChar(10),
+	TestService VarChar(10),
+	TestType VarChar(50),
+	Finisher NVarChar(50),
+	FinishDate DateTime,
+	Tabler NVarChar(50),
+	TableDate DateTime,
+	Modifier NVarChar(50),
+	ModifyDate DateTime,
+	Auditer NVarChar(50),
+	AduditDate DateTime,
+	Remark VarChar(100),
+	TestPackageCode VarChar(50),
+	TestAmbientTemp VarChar(20),
+	TestMediumTemp VarChar(20),
+	TestPressure VarChar(20),
+	TestPressureTemp VarChar(20),
+	TestPressureTime VarChar(20),
+	TightnessTest VarChar(20),
+	TightnessTestTemp VarChar(20),
+	TightnessTestTime VarChar(20),
+	LeakageTestService VarChar(20),
+	LeakageTestPressure VarChar(20),
+	VacuumTestService VarChar(20),
+	VacuumTestPressure VarChar(20),
+	OperationMedium VarChar(20),
+	PurgingMedium VarChar(20),
+	CleaningMedium VarChar(20),
+	AllowSeepage VarChar(20),
+	FactSeepage VarChar(20),
+	ProjectId NVarChar(50),
+	InstallationId NVarChar(50),
+	FinishDef NVarChar(200),
+	PRIMARY KEY (PTP_ID)
+)
+GO
+CREATE TABLE dbo.Pipeline_Pipeline (
+	PipelineId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	InstallationId NVarChar(50),
+	UnitId NVarChar(50),
+	WorkAreaId NVarChar(50),
+	PipelineCode NVarChar(100),
+	SingleNumber NVarChar(200),
+	PipingClassId NVarChar(50),
+	MainMaterialId NVarChar(50),
+	MediumId NVarChar(50),
+	DetectionRateId NVarChar(50),
+	Specification NVarChar(50),
+	SystemNumber NVarChar(50),
+	SubSystemNumber NVarChar(50),
+	TestPackageCode NVarChar(50),
+	PipelineLength Decimal(18,2),
+	Sheet NVarChar(50),
+	PipeSegment Int,
+	DrawingsNum NVarChar(50),
+	PaintingCategory NVarChar(50),
+	AdiabaticCategory NVarChar(50),
+	DesignPressure NVarChar(50),
+	DesignTemperature NVarChar(50),
+	TestPressure NVarChar(50),
+	TestTemperature NVarChar(50),
+	ModifierId NVarChar(50),
+	ModifyDate DateTime,
+	CreatorId NVarChar(50),
+	CreateDate DateTime,
+	PenetrationRatio NVarChar(50),
+	PenetrationClass NVarChar(50),
+	IfPickling Bit,
+	IfChasing Bit,
+	WorkPackageCode NVarChar(50),
+	RandomNum NVarChar(1000),
+	Remark NVarChar(500),
+	PTRandomNum NVarChar(1000),
+	GDRandomNum NVarChar(1000),
+	ExecStandard NVarChar(50),
+	QueClass NVarChar(50),
+	PIPClassId NVarChar(50),
+	PRIMARY KEY (PipelineId)
+)
+GO
+CREATE TABLE dbo.Pipeline_PipelineDetectionType (
+	PipelineDetectionTypeId NVarChar(50) NOT NULL,
+	PipelineId NVarChar(50),
+	WeldTypeId NVarChar(50),
+	DetectionTypeId NVarChar(50),
+	DetectionRateId NVarChar(50),
+	QualificationLevel NVarChar(10),
+	MinThickness Decimal(18,4),
+	MaxThickness Decimal(18,4),
+	MinDia Decimal(18,4),
+	MaxDia Decimal(18,4),
+	PRIMARY KEY (PipelineDetectionTypeId)
+)
+GO
+CREATE TABLE dbo.Pipeline_PreWeldingDaily (
+	PreWeldingDailyId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	InstallationId NVarChar(50),
+	UnitId NVarChar(50),
+	WeldJointId NVarChar(50),
+	WeldingDate DateTime,
+	CoverWelderId NVarChar(50),
+	BackingWelderId NVarChar(50),
+	JointAttribute NVarChar(10),
+	WeldingMode NVarChar(10),
+	AuditMan NVarChar(50),
+	AuditDate DateTime,
+	AttachUrl NVarChar(200),
+	PRIMARY KEY (PreWeldingDailyId)
+)
+GO
+CREATE TABLE dbo.Pipeline_WeldJoint (
+	WeldJointId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	PipelineId NVarChar(50),
+	WeldJointCode NVarChar(50),
+	WeldTypeId NVarChar(50),
+	Material1Id NVarChar(50),
+	Material2Id NVarChar(50),
+	Thickness Decimal(18,4),
+	Dia Decimal(18,4),
+	Size Decimal(18,4),
+	JointAttribute NVarChar(50),
+	JointArea NVarChar(50),
+	WeldingMethodId NVarChar(50),
+	IsHotProess Bit,
+	WeldingLocationId NVarChar(50),
+	WeldMatId NVarChar(50),
+	WeldSilkId NVarChar(200),
+	GrooveTypeId NVarChar(50),
+	PipeSegment NVarChar(50),
+	PipeAssembly1Id NVarChar(50),
+	PipeAssembly2Id NVarChar(50),
+	PipeAssemblyCount Int,
+	HeartNo1 NVarChar(50),
+	HeartNo2 NVarChar(50),
+	LastTemp NVarChar(50),
+	CellTemp NVarChar(50),
+	PrepareTemp NVarChar(50),
+	Electricity NVarChar(50),
+	Voltage NVarChar(50),
+	TestPackageNo NVarChar(50),
+	WeldingDailyCode NVarChar(50),
+	BackingWelderId NVarChar(50),
+	CoverWelderId NVarChar(50),
+	WeldingDailyId NVarChar(50),
+	WeldingDate DateTime,
+	PipingClassId NVarChar(50),
+	DoneDin Decimal(18,4),
+	SystemNumber NVarChar(50),
+	Remark NVarChar(500),
+	Specification NVarChar(50),
+	OldWeldJointCode NVarChar(50),
+	IsCancel Bit,
+	IsGoldJoint Bit,
+	CancelResult NVarChar(200),
+	WPQId NVarChar(50),
+	DetectionType NVarChar(300),
+	PageNum NVarChar(10),
+	ANSISCH NVarChar(10),
+	isPMI Bit,
+	PRIMARY KEY (WeldJointId)
+)
+GO
+CREATE TABLE dbo.Pipeline_WeldingDaily (
+	WeldingDailyId NVarChar(50) NOT NULL,
+	WeldingDailyCode NVarChar(50),
+	ProjectId NVarChar(50),
+	InstallationId NVarChar(50),
+	UnitId NVarChar(50),
+	WeldingDate DateTime,
+	Tabler NVarChar(50),
+	TableDate DateTime,
+	Remark NVarChar(100),
+	PRIMARY KEY (WeldingDailyId)
+)
+GO
+CREATE TABLE dbo.Project_Installation (
+	InstallationId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50) NOT NULL,
+	InstallationCode NVarChar(50),
+	InstallationName NVarChar(50),
+	SupervisorUnitId NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (InstallationId)
+)
+GO
+CREATE TABLE dbo.Project_ProjectPicture (
+	ProjectPictureId NVarChar(50) NOT NULL,
+	ProjectPictureCode NVarChar(50),
+	ProjectPictureName NVarChar(100),
+	CreateDate DateTime,
+	IsShow Bit,
+	AttachUrl NVarChar(200),
+	Remark NVarChar(500),
+	PRIMARY KEY (ProjectPictureId)
+)
+GO
+CREATE TABLE dbo.Project_Unit (
+	ProjectUnitId NVarChar(50) NOT NULL,
+	UnitId NVarChar(50),
+	ProjectId NVarChar(50),
+	UnitType NVarChar(20),
+	WorkAreaId NVarChar(50),
+	InTime DateTime,
+	OutTime DateTime,
+	ProjectRange NVarChar(500),
+	Phone NVarChar(15),
+	WelderQueIsUse Bit,
+	PRIMARY KEY (ProjectUnitId)
+)
+GO
+CREATE TABLE dbo.Project_User (
+	ProjectUserId NVarChar(50) NOT NULL,
+	UserId NVarChar(50),
+	ProjectId NVarChar(50),
+	RoleIds NVarChar(500),
+	IsPost Bit,
+	IsHeadMan Bit,
+	PRIMARY KEY (ProjectUserId)
+)
+GO
+CREATE TABLE dbo.Project_WorkArea (
+	WorkAreaId NVarChar(50) NOT NULL,
+	WorkAreaCode NVarChar(20),
+	WorkAreaName NVarChar(50),
+	ProjectId NVarChar(50),
+	InstallationId NVarChar(50),
+	UnitId NVarChar(50),
+	SupervisorUnitId NVarChar(50),
+	Remark NVarChar(500),
+	EnWorkAreaName NVarChar(100),
+	PRIMARY KEY (WorkAreaId)
+)
+GO
+CREATE TABLE dbo.Repair_RepairRecord (
+	RepairRecordId NVarChar(50) NOT NULL,
+	RepairRecordCode NVarChar(50),
+	ProjectId NVarChar(50),
+	UnitId NVarChar(50),
+	InstallationId NVarChar(50),
+	WorkAreaId NVarChar(50),
+	NDEItemID NVarChar(50),
+	NoticeDate DateTime,
+	WeldJointId NVarChar(50),
+	DetectionTypeId NVarChar(50),
+	RepairLocation NVarChar(50),
+	CheckDefects NVarChar(100),
+	RepairMark NVarChar(10),
+	WelderId NVarChar(50),
+	RepairWelder NVarChar(50),
+	RepairDate DateTime,
+	AuditDate DateTime,
+	Ex_ToPointBatchItemId NVarChar(500),
+	PhotoUrl NVarChar(100),
+	IsCut Bit,
+	PRIMARY KEY (RepairRecordId)
+)
+GO
+CREATE TABLE dbo.Sys_ButtonToMenu (
+	ButtonToMenuId NVarChar(50) NOT NULL,
+	MenuId NVarChar(50) NOT NULL,
+	ButtonName NVarChar(10) NOT NULL,
+	ButtonEnName NVarChar(20),
+	SortIndex Int,
+	PRIMARY KEY (ButtonToMenuId)
+)
+GO
+CREATE TABLE dbo.Sys_Const (
+	ConstId NVarChar(50) NOT NULL,
+	ConstName NVarChar(50),
+	ConstValue NVarChar(10),
+	PRIMARY KEY (ConstId)
+)
+GO
+CREATE TABLE dbo.Sys_DataInTemp (
+	TempId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	UserId NVarChar(50),
+	Time DateTime,
+	RowNo Int,
+	Value1 NVarChar(100),
+	Value2 NVarChar(100),
+	Value3 NVarChar(100),
+	Value4 NVarChar(100),
+	Value5 NVarChar(100),
+	Value6 NVarChar(100),
+	Value7 NVarChar(100),
+	Value8 NVarChar(100),
+	Value9 NVarChar(100),
+	Value10 NVarChar(100),
+	Value11 NVarChar(100),
+	Value12 NVarChar(100),
+	Value13 NVarChar(100),
+	Value14 NVarChar(100),
+	Value15 NVarChar(100),
+	Value16 NVarChar(100),
+	Value17 NVarChar(100),
+	Value18 NVarChar(100),
+	Value19 NVarChar(100),
+	Value20 NVarChar(100),
+	Value21 NVarChar(100),
+	Value22 NVarChar(100),
+	Value23 NVarChar(100),
+	Value24 NVarChar(100),
+	Value25 NVarChar(100),
+	Value26 NVarChar(100),
+	Value27 NVarChar(100),
+	Value28 NVarChar(100),
+	Value29 NVarChar(100),
+	Value30 NVarChar(100),
+	Value31 NVarChar(100),
+	Value32 NVarChar(100),
+	Value33 NVarChar(100),
+	Value34 NVarChar(100),
+	ToopValue NVarChar(4000),
+	Value35 NVarChar(100),
+	Value36 NVarChar(50),
+	Value37 NVarChar(50),
+	Value38 NVarChar(50),
+	PRIMARY KEY (TempId)
+)
+GO
+CREATE TABLE dbo.Sys_Log (
+	LogId NVarChar(50) NOT NULL,
+	UserId NVarChar(50),
+	ProjectId NVarChar(50),
+	OperationTime DateTime,
+	Ip NVarChar(20),
+	HostName NVarChar(100),
+	OperationLog NVarChar(50),
+	SystemId NVarChar(50),
+	MenuId NVarChar(50),
+	ButtonName NVarChar(20),
+	DataFrom NVarChar(1),
+	ToKeyId NVarChar(50),
+	PRIMARY KEY (LogId)
+)
+GO
+CREATE TABLE dbo.Sys_Menu (
+	MenuId NVarChar(50) NOT NULL,
+	MenuName NVarChar(50),
+	MenuEnName NVarChar(50),
+	Url NVarChar(100),
+	SortIndex SmallInt,
+	SuperMenu NVarChar(50),
+	MenuModule Char(2),
+	IsAudiFlow Bit,
+	IsUse Bit,
+	PRIMARY KEY (MenuId)
+)
+GO
+CREATE TABLE dbo.Sys_MyShortcut (
+	ShortcutId NVarChar(50) NOT NULL,
+	UserId NVarChar(50),
+	MenuId NVarChar(50),
+	PRIMARY KEY (ShortcutId)
+)
+GO
+CREATE TABLE dbo.Sys_Role (
+	RoleId NVarChar(50) NOT NULL,
+	RoleName NVarChar(50) NOT NULL,
+	RoleType Char(1),
+	SortIndex Int,
+	IsAuditFlow Bit,
+	Remark NVarChar(500),
+	PRIMARY KEY (RoleId)
+)
+GO
+CREATE TABLE dbo.Sys_RolePower (
+	RolePowerId NVarChar(50) NOT NULL,
+	RoleId NVarChar(50) NOT NULL,
+	MenuId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	ButtonToMenus NVarChar(1000),
+	PRIMARY KEY (RolePowerId)
+)
+GO
+CREATE TABLE dbo.Sys_Set (
+	SetId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50) NOT NULL,
+	SetName NVarChar(50),
+	IsAuto Bit,
+	SetValue NVarChar(10),
+	PRIMARY KEY (SetId, ProjectId)
+)
+GO
+CREATE TABLE dbo.Sys_User (
+	UserId NVarChar(50) NOT NULL,
+	Account NVarChar(50),
+	UserCode NVarChar(50),
+	Password NVarChar(50),
+	UserName NVarChar(20),
+	RoleIds NVarChar(500),
+	PostId NVarChar(50),
+	IsPost Bit,
+	UnitId NVarChar(50),
+	Depart NVarChar(50),
+	IsHeadMan Bit,
+	EmailPassword NVarChar(50),
+	Email NVarChar(50),
+	Phone NVarChar(50),
+	deviceId NVarChar(50),
+	LoginProjectId NVarChar(50),
+	LoginSystemId NVarChar(50),
+	AllowLoginSystem NVarChar(50),
+	LoginProjectArea NChar(1),
+	ErrorNum Int,
+	LockTime DateTime,
+	PRIMARY KEY (UserId)
+)
+GO
+CREATE TABLE dbo.Sys_UserShowColumns (
+	ShowColumnId NVarChar(50) NOT NULL,
+	UserId NVarChar(50),
+	Columns NVarChar(MAX),
+	PRIMARY KEY (ShowColumnId)
+)
+GO
+CREATE TABLE dbo.Template_Files (
+	id NVarChar(50) NOT NULL,
+	title NVarChar(255),
+	filePath NVarChar(255),
+	SortIndex Int,
+	PRIMARY KEY (id)
+)
+GO
+CREATE TABLE dbo.WPQ_WPQList (
+	WeldSilkId NVarChar(500),
+	WeldMatId NVarChar(50),
+	WPQId NVarChar(50) NOT NULL,
+	WPQCode NVarChar(50),
+	CompileDate DateTime,
+	MaterialId1 NVarChar(500),
+	MaterialId2 NVarChar(500),
+	Specifications NVarChar(100),
+	WeldingModel NVarChar(100),
+	WeldingGrade NVarChar(100),
+	WeldingSpecifications NVarChar(100),
+	WeldingPosition NVarChar(50),
+	WeldingMethodId NVarChar(50),
+	MinImpactDia Decimal(9,2),
+	MaxImpactDia Decimal(9,2),
+	MinImpactThickness Decimal(9,2),
+	MaxImpactThickness Decimal(9,2),
+	NoMinImpactThickness Decimal(9,2),
+	NoMaxImpactThickness Decimal(9,2),
+	IsHotProess Bit,
+	WPQStandard NVarChar(50),
+	Remark NVarChar(500),
+	JointType NVarChar(50),
+	Motorization NVarChar(50),
+	ProtectiveGas NVarChar(50),
+	Stretching NVarChar(50),
+	Bend NVarChar(50),
+	ToAttack NVarChar(50),
+	Others NVarChar(50),
+	WelderIds NVarChar(MAX),
+	ProjectId VarChar(50),
+	PRIMARY KEY (WPQId)
+)
+GO
+CREATE TABLE dbo.Welder_ProjectWelder (
+	ProjectWelderId NVarChar(50) NOT NULL,
+	WelderId NVarChar(50),
+	ProjectId NVarChar(50),
+	TeamGroupId NVarChar(50),
+	UnitId NVarChar(50),
+	PRIMARY KEY (ProjectWelderId)
+)
+GO
+CREATE TABLE dbo.Welder_TeamGroup (
+	TeamGroupId NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	UnitId NVarChar(50),
+	TeamGroupCode NVarChar(50),
+	TeamGroupName NVarChar(50),
+	Monitor NVarChar(50),
+	Remark NVarChar(500),
+	PRIMARY KEY (TeamGroupId)
+)
+GO
+CREATE TABLE dbo.Welder_Welder (
+	WelderId NVarChar(50) NOT NULL,
+	WelderCode NVarChar(50) NOT NULL,
+	WelderName NVarChar(50) NOT NULL,
+	ProjectId NVarChar(50),
+	ProjectTypeId NVarChar(50),
+	UnitId NVarChar(50),
+	Sex Char(1),
+	Birthday DateTime,
+	IdentityCard NVarChar(18),
+	CertificateNum NVarChar(50),
+	CertificateValidity DateTime,
+	WelderLevel NVarChar(50),
+	IsOnDuty Bit,
+	SignatureUrl NVarChar(500),
+	Remark NVarChar(500),
+	PhotoUrl NVarChar(200),
+	PRIMARY KEY (WelderId)
+)
+GO
+CREATE TABLE dbo.Welder_WelderQualify (
+	WelderQualifiedProjectId NVarChar(50) NOT NULL,
+	WelderId NVarChar(50),
+	QualifiedProjectCode NVarChar(100),
+	LimitDate DateTime,
+	CheckDate DateTime,
+	CertificateNo NVarChar(50),
+	WeldingMethodId NVarChar(50),
+	MaterialType NVarChar(50),
+	WeldingLocationId NVarChar(50),
+	ThicknessMax Decimal(9,2),
+	SizesMin Decimal(9,2),
+	MaterialTypeName NVarChar(50),
+	WeldType NVarChar(20),
+	ExamProject NVarChar(50),
+	IsPass Bit,
+	Remark NVarChar(300),
+	PRIMARY KEY (WelderQualifiedProjectId)
+)
+GO
