@@ -1186,3 +1186,127 @@ CREATE TABLE dbo.Welder_WelderQualify (
 	PRIMARY KEY (WelderQualifiedProjectId)
 )
 GO
+CREATE VIEW dbo.View_Base_PipingClassDetail AS
+SELECT d.PipingClassDetailId, d.PipingClassId, d.WeldTypeId, d.DetectionTypeId, d.DetectionRateId,
+	d.SizeMin, d.SizeMax, d.ThicknessMin, d.ThicknessMax,
+	c.PipingClassCode, c.PipingClassName, w.WeldTypeCode, t.DetectionTypeCode, r.DetectionRateCode
+FROM dbo.Base_PipingClassDetail d
+LEFT JOIN dbo.Base_PipingClass c ON c.PipingClassId = d.PipingClassId
+LEFT JOIN dbo.Base_WeldType w ON w.WeldTypeId = d.WeldTypeId
+LEFT JOIN dbo.Base_DetectionType t ON t.DetectionTypeId = d.DetectionTypeId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = d.DetectionRateId
+GO
+CREATE VIEW dbo.View_Common_Project_UnitList AS
+SELECT pu.ProjectUnitId, pu.UnitId, pu.ProjectId, u.UnitName, pu.UnitType, u.UnitCode, pu.ProjectRange,
+	u.Address, pu.InTime, pu.OutTime, pu.Phone, pu.WelderQueIsUse
+FROM dbo.Project_Unit pu
+LEFT JOIN dbo.Base_Unit u ON u.UnitId = pu.UnitId
+GO
+-- IfPicklingStr is IfPickling as 是/否; TotalDin sums the sizes of the pipeline's joints and JointCount counts them; IsBuilt is 是 once a point batch exists for the pipeline.
+CREATE VIEW dbo.View_Pipeline_Pipeline AS
+SELECT p.PipelineId, p.ProjectId, p.InstallationId, p.UnitId, p.WorkAreaId, p.PipelineCode, p.SingleNumber,
+	p.PipingClassId, p.MainMaterialId, p.MediumId, p.Specification, p.SystemNumber, p.SubSystemNumber,
+	p.WorkPackageCode, p.TestPackageCode, p.PipelineLength, p.Sheet, p.PipeSegment, p.DrawingsNum,
+	p.PaintingCategory, p.AdiabaticCategory, p.DesignPressure, p.DesignTemperature, p.TestPressure,
+	p.TestTemperature, p.ModifierId, p.ModifyDate, p.CreatorId, p.CreateDate, p.PenetrationRatio,
+	p.PenetrationClass, p.IfPickling, p.IfChasing, p.Remark, c.PipingClassCode,
+	CASE WHEN p.IfPickling = 1 THEN '是' ELSE '否' END AS IfPicklingStr,
+	(SELECT SUM(j.Size) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId) AS TotalDin,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId) AS JointCount,
+	u.UnitName, wa.WorkAreaCode, m.MaterialCode, me.MediumCode, r.DetectionRateCode, p.DetectionRateId,
+	CASE WHEN EXISTS (SELECT 1 FROM dbo.Batch_PointBatch b WHERE b.PipelineId = p.PipelineId) THEN '是' ELSE '否' END AS IsBuilt,
+	p.QueClass, p.ExecStandard, p.PIPClassId, pc.PIPClassCode
+FROM dbo.Pipeline_Pipeline p
+LEFT JOIN dbo.Base_PipingClass c ON c.PipingClassId = p.PipingClassId
+LEFT JOIN dbo.Base_Unit u ON u.UnitId = p.UnitId
+LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = p.MainMaterialId
+LEFT JOIN dbo.Base_Medium me ON me.MediumId = p.MediumId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = p.DetectionRateId
+LEFT JOIN dbo.Base_PIPClass pc ON pc.PIPClassId = p.PIPClassId
+GO
+-- DetectionRate is the code of the detection rate.
+CREATE VIEW dbo.View_Pipeline_PipelineDetectionType AS
+SELECT pd.PipelineDetectionTypeId, pd.PipelineId, pd.WeldTypeId, pd.DetectionTypeId, pd.DetectionRateId,
+	pd.QualificationLevel, pd.MinThickness, pd.MaxThickness, pd.MinDia, pd.MaxDia,
+	w.WeldTypeCode, p.PipelineCode, t.DetectionTypeName, r.DetectionRateCode AS DetectionRate
+FROM dbo.Pipeline_PipelineDetectionType pd
+LEFT JOIN dbo.Base_WeldType w ON w.WeldTypeId = pd.WeldTypeId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = pd.PipelineId
+LEFT JOIN dbo.Base_DetectionType t ON t.DetectionTypeId = pd.DetectionTypeId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = pd.DetectionRateId
+GO
+-- Per pipeline and detection type code (RT, GD, PT): the joints whose DetectionType names it, those welded (with a welding daily), and those pointed in a point batch of that type.
+CREATE VIEW dbo.View_Pipeline_Random AS
+SELECT p.PipelineId, p.ProjectId,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId) AS TotalJointCount,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId AND j.DetectionType LIKE '%RT%') AS RTTotalJointCount,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId AND j.DetectionType LIKE '%RT%' AND j.WeldingDailyId IS NOT NULL) AS RTWeldingCount,
+	(SELECT COUNT(*) FROM dbo.Batch_PointBatchItem i JOIN dbo.Batch_PointBatch b ON b.PointBatchId = i.PointBatchId JOIN dbo.Base_DetectionType t ON t.DetectionTypeId = b.DetectionTypeId
+		WHERE b.PipelineId = p.PipelineId AND t.DetectionTypeCode = 'RT' AND i.PointState IS NOT NULL) AS RtPointCount,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId AND j.DetectionType LIKE '%GD%') AS GDTotalJointCount,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId AND j.DetectionType LIKE '%GD%' AND j.WeldingDailyId IS NOT NULL) AS GDWeldingCount,
+	(SELECT COUNT(*) FROM dbo.Batch_PointBatchItem i JOIN dbo.Batch_PointBatch b ON b.PointBatchId = i.PointBatchId JOIN dbo.Base_DetectionType t ON t.DetectionTypeId = b.DetectionTypeId
+		WHERE b.PipelineId = p.PipelineId AND t.DetectionTypeCode = 'GD' AND i.PointState IS NOT NULL) AS GDPointCount,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId AND j.DetectionType LIKE '%PT%') AS PTTotalJointCount,
+	(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = p.PipelineId AND j.DetectionType LIKE '%PT%' AND j.WeldingDailyId IS NOT NULL) AS PTWeldingCount,
+	(SELECT COUNT(*) FROM dbo.Batch_PointBatchItem i JOIN dbo.Batch_PointBatch b ON b.PointBatchId = i.PointBatchId JOIN dbo.Base_DetectionType t ON t.DetectionTypeId = b.DetectionTypeId
+		WHERE b.PipelineId = p.PipelineId AND t.DetectionTypeCode = 'PT' AND i.PointState IS NOT NULL) AS PtPointCount,
+	r.DetectionRateValue, p.DetectionRateId
+FROM dbo.Pipeline_Pipeline p
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = p.DetectionRateId
+GO
+-- ConvertWeldJoint is the joint code; WeldSilkCode is empty, as WeldSilkId may list several wires; Is_hjName is 是 once the joint has a welding daily; IsHotProessStr is IsHotProess as 是/否; WelderCode is the cover welder's code, else the backing welder's; MaterialCode is the first material's code, else the second's; WeldingDate is the welding date as text.
+CREATE VIEW dbo.View_Pipeline_WeldJoint AS
+SELECT j.WeldJointId, j.ProjectId, j.PipelineId, j.WeldJointCode, j.WeldJointCode AS ConvertWeldJoint,
+	j.WeldTypeId, j.Material1Id, j.Material2Id, j.ANSISCH, j.Thickness, j.Dia, j.Size, j.JointAttribute,
+	j.JointArea, j.WeldingMethodId, j.IsHotProess, j.WeldingLocationId, j.WeldMatId, j.WeldSilkId,
+	j.GrooveTypeId, j.PipeSegment, j.PipeAssembly1Id, j.PipeAssembly2Id, j.PipeAssemblyCount, j.HeartNo1,
+	j.HeartNo2, j.LastTemp, j.CellTemp, j.PrepareTemp, j.Electricity, j.SystemNumber, j.Remark, j.DoneDin,
+	j.Voltage, j.TestPackageNo, j.WeldingDailyCode, j.WeldingDailyId, j.BackingWelderId, j.CoverWelderId,
+	j.PipingClassId, j.Specification, j.CancelResult, pr.ProjectCode, pr.ProjectName, p.PipelineCode,
+	p.InstallationId, p.UnitId, p.SingleNumber, p.WorkAreaId, w.WeldTypeCode,
+	m1.MaterialCode AS Material1Code, m2.MaterialCode AS Material2Code, wm.WeldingMethodCode,
+	wl.WeldingLocationCode, cs.ConsumablesCode AS WeldMatCode, '' AS WeldSilkCode, g.GrooveTypeCode,
+	CASE WHEN j.WeldingDailyId IS NOT NULL THEN '是' ELSE '否' END AS Is_hjName,
+	CASE WHEN j.IsHotProess = 1 THEN '是' ELSE '否' END AS IsHotProessStr,
+	c1.ComponentsCode AS ComponentsCode1, c2.ComponentsCode AS ComponentsCode2,
+	bw.WelderCode AS BackingWelderCode, bw.WelderName AS BackingWelderName,
+	cw.WelderCode AS CoverWelderCode, cw.WelderName AS CoverWelderName,
+	COALESCE(cw.WelderCode, bw.WelderCode) AS WelderCode, COALESCE(m1.MaterialCode, m2.MaterialCode) AS MaterialCode,
+	c.PipingClassCode, pc.PIPClassCode, CAST(j.WeldingDate AS VARCHAR(100)) AS WeldingDate, j.IsCancel,
+	j.isPMI AS IsPMI, j.IsGoldJoint, j.WPQId, q.WPQCode, j.DetectionType, j.PageNum
+FROM dbo.Pipeline_WeldJoint j
+LEFT JOIN dbo.Base_Project pr ON pr.ProjectId = j.ProjectId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Base_WeldType w ON w.WeldTypeId = j.WeldTypeId
+LEFT JOIN dbo.Base_Material m1 ON m1.MaterialId = j.Material1Id
+LEFT JOIN dbo.Base_Material m2 ON m2.MaterialId = j.Material2Id
+LEFT JOIN dbo.Base_WeldingMethod wm ON wm.WeldingMethodId = j.WeldingMethodId
+LEFT JOIN dbo.Base_WeldingLocation wl ON wl.WeldingLocationId = j.WeldingLocationId
+LEFT JOIN dbo.Base_Consumables cs ON cs.ConsumablesId = j.WeldMatId
+LEFT JOIN dbo.Base_GrooveType g ON g.GrooveTypeId = j.GrooveTypeId
+LEFT JOIN dbo.Base_Components c1 ON c1.ComponentsId = j.PipeAssembly1Id
+LEFT JOIN dbo.Base_Components c2 ON c2.ComponentsId = j.PipeAssembly2Id
+LEFT JOIN dbo.Welder_Welder bw ON bw.WelderId = j.BackingWelderId
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+LEFT JOIN dbo.Base_PipingClass c ON c.PipingClassId = j.PipingClassId
+LEFT JOIN dbo.Base_PIPClass pc ON pc.PIPClassId = p.PIPClassId
+LEFT JOIN dbo.WPQ_WPQList q ON q.WPQId = j.WPQId
+GO
+CREATE VIEW dbo.View_WeldJointAndPipeline AS
+SELECT j.ProjectId, p.InstallationId, wa.WorkAreaCode, u.UnitCode, p.PipelineCode, j.WeldJointCode,
+	j.WeldJointId, j.PipelineId, p.WorkAreaId, j.WeldingDailyId
+FROM dbo.Pipeline_WeldJoint j
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+LEFT JOIN dbo.Base_Unit u ON u.UnitId = p.UnitId
+GO
+CREATE VIEW dbo.View_WeldJointInfo AS
+SELECT j.WeldJointId, j.WeldJointCode, j.PipelineId, p.PipelineCode, p.InstallationId, p.WorkAreaId,
+	wa.WorkAreaCode, p.UnitId, j.ProjectId, pr.ProjectCode, pr.ProjectName
+FROM dbo.Pipeline_WeldJoint j
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+LEFT JOIN dbo.Base_Project pr ON pr.ProjectId = j.ProjectId
+GO

@@ -82,6 +82,9 @@ namespace Model.Tests
 			Assert.Equal(2, detail.Base_WeldType.Base_PipingClassDetail.Count);
 			Assert.Equal("GTAW", read.Base_WeldJointImage.Single().Base_WeldJointImageItem.Single().Base_WeldingMethod.WeldingMethodCode);
 			Assert.Equal("Crack", read.Base_Defect.Single(d => d.DefectId == 1).DefectName);
+			var view = read.View_Base_PipingClassDetail.Single(d => d.PipingClassDetailId == "d2");
+			Assert.Equal(new[] { "A1", "Carbon steel", "B", "RT", "5%" }, new[] { view.PipingClassCode, view.PipingClassName, view.WeldTypeCode, view.DetectionTypeCode, view.DetectionRateCode });
+			Assert.Equal(new decimal?[] { 50m, 600m }, new[] { view.SizeMin, view.SizeMax });
 
 			detail.SizeMax = 300m;
 			read.Base_PipingClassDetail.DeleteOnSubmit(read.Base_PipingClassDetail.Single(d => d.PipingClassDetailId == "d1"));
@@ -117,6 +120,8 @@ namespace Model.Tests
 			Assert.Equal("Petrochemical", workArea.Base_Project.Base_ProjectType.ProjectTypeName);
 			Assert.Equal("Contractor", read.Project_Unit.Single().Base_Unit.Base_UnitType.UnitTypeName);
 			Assert.Equal("Wang", read.Base_Project.Single().Project_User.Single().Sys_User.UserName);
+			var listed = read.View_Common_Project_UnitList.Single(u => u.ProjectId == "p1");
+			Assert.Equal(new[] { "u1", "First Construction Co.", "C1", "1" }, new[] { listed.UnitId, listed.UnitName, listed.UnitCode, listed.UnitType });
 
 			read.Base_Project.Single().ProjectName = "Ethylene plant II";
 			read.Project_Unit.DeleteOnSubmit(read.Project_Unit.Single());
