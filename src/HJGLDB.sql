@@ -1310,3 +1310,79 @@ LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
 LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
 LEFT JOIN dbo.Base_Project pr ON pr.ProjectId = j.ProjectId
 GO
+-- IsCompletedPoint is 1 once any item of the batch has completed its point.
+CREATE VIEW dbo.View_Batch_PointBatch AS
+SELECT b.PointBatchId, b.PointBatchCode, b.ProjectId, pr.ProjectCode, pr.ProjectName, b.UnitId, u.UnitName,
+	u.UnitCode, u.UnitTypeId, b.InstallationId, i.InstallationCode, i.InstallationName, b.DetectionTypeId,
+	t.DetectionTypeCode, t.DetectionTypeName, b.DetectionRateId, r.DetectionRateCode, r.DetectionRateValue,
+	b.WelderId, w.WelderCode, w.WelderName, b.MediumId, me.MediumCode, me.MediumName, b.MaterialId,
+	m.MaterialCode, b.WeldTypeId, wt.WeldTypeCode, wt.WeldTypeName, b.StartDate, b.EndDate, b.ClearDate,
+	b.IsTrust, b.IsCheck, p.PipelineCode,
+	CASE WHEN EXISTS (SELECT 1 FROM dbo.Batch_PointBatchItem bi WHERE bi.PointBatchId = b.PointBatchId AND bi.IsCompletedPoint = 1) THEN 1 ELSE 0 END AS IsCompletedPoint
+FROM dbo.Batch_PointBatch b
+LEFT JOIN dbo.Base_Project pr ON pr.ProjectId = b.ProjectId
+LEFT JOIN dbo.Base_Unit u ON u.UnitId = b.UnitId
+LEFT JOIN dbo.Project_Installation i ON i.InstallationId = b.InstallationId
+LEFT JOIN dbo.Base_DetectionType t ON t.DetectionTypeId = b.DetectionTypeId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = b.DetectionRateId
+LEFT JOIN dbo.Welder_Welder w ON w.WelderId = b.WelderId
+LEFT JOIN dbo.Base_Medium me ON me.MediumId = b.MediumId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = b.MaterialId
+LEFT JOIN dbo.Base_WeldType wt ON wt.WeldTypeId = b.WeldTypeId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = b.PipelineId
+GO
+-- PState is 1 for a pointed item, else 0; Mat is the joint's first material; Flag is the weld type's; WelderId and WelderCode are the cover welder's, else the backing welder's; IsPointAudit is IsAudit as 1/0.
+CREATE VIEW dbo.View_Batch_PointBatchItem AS
+SELECT i.PointBatchItemId, i.PointBatchId, b.ProjectId, b.InstallationId, b.UnitId, b.PointBatchCode,
+	b.DetectionTypeId, p.WorkAreaId, i.WeldJointId,
+	CASE WHEN i.PointState IS NULL THEN '0' ELSE '1' END AS PState, i.PointState, i.PointDate,
+	i.RepairDate, i.CutDate, i.RepairRecordId, i.IsBuildTrust, wa.WorkAreaCode, j.WeldJointCode,
+	COALESCE(j.CoverWelderId, j.BackingWelderId) AS WelderId, j.JointArea, j.Dia, j.Size, j.WeldingDate,
+	j.PipelineId, m.MaterialCode AS Mat, j.Specification, j.JointAttribute, wt.Flag, p.PipelineCode,
+	pc.PipingClassName, i.IsWelderFirst, i.IsCompletedPoint, i.JLAudit, i.GLGSAudit, i.QTAudit,
+	COALESCE(cw.WelderCode, bw.WelderCode) AS WelderCode,
+	CASE WHEN i.IsAudit = 1 THEN 1 ELSE 0 END AS IsPointAudit
+FROM dbo.Batch_PointBatchItem i
+LEFT JOIN dbo.Batch_PointBatch b ON b.PointBatchId = i.PointBatchId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = i.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = j.Material1Id
+LEFT JOIN dbo.Base_WeldType wt ON wt.WeldTypeId = j.WeldTypeId
+LEFT JOIN dbo.Base_PipingClass pc ON pc.PipingClassId = j.PipingClassId
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+LEFT JOIN dbo.Welder_Welder bw ON bw.WelderId = j.BackingWelderId
+GO
+-- The point batch items that are pointed (PointState set) and not yet built into a trust.
+CREATE VIEW dbo.View_GenerateTrustItem AS
+SELECT b.ProjectId, b.InstallationId, p.WorkAreaId, b.UnitId, b.DetectionTypeId, i.PointBatchItemId,
+	i.PointBatchId, i.WeldJointId
+FROM dbo.Batch_PointBatchItem i
+JOIN dbo.Batch_PointBatch b ON b.PointBatchId = i.PointBatchId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = i.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+WHERE i.PointState IS NOT NULL AND COALESCE(i.IsBuildTrust, 0) = 0
+GO
+-- The distinct project, installation, work area, unit and detection type groups of View_GenerateTrustItem, one trust each.
+CREATE VIEW dbo.View_GenerateTrust AS
+SELECT DISTINCT ProjectId, InstallationId, WorkAreaId, UnitId, DetectionTypeId
+FROM dbo.View_GenerateTrustItem
+GO
+-- The point batch items that are pointed (PointState set) and not yet built into a trust, with their joint's pipeline, welding method, groove and diameter; IsWelderFirst as 1/0.
+CREATE VIEW dbo.View_GenerateTrustItem_FJ AS
+SELECT b.ProjectId, b.InstallationId, p.WorkAreaId, b.UnitId, b.DetectionTypeId, j.PipelineId,
+	j.WeldingMethodId, j.GrooveTypeId, CASE WHEN i.IsWelderFirst = 1 THEN 1 ELSE 0 END AS IsWelderFirst,
+	r.DetectionRateValue, i.PointBatchItemId, i.PointBatchId, i.WeldJointId, j.Dia
+FROM dbo.Batch_PointBatchItem i
+JOIN dbo.Batch_PointBatch b ON b.PointBatchId = i.PointBatchId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = b.DetectionRateId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = i.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+WHERE i.PointState IS NOT NULL AND COALESCE(i.IsBuildTrust, 0) = 0
+GO
+-- The distinct groups of View_GenerateTrustItem_FJ over its batch, pipeline, welding method, groove and first-welder columns, one trust each.
+CREATE VIEW dbo.View_GenerateTrust_FJ AS
+SELECT DISTINCT ProjectId, InstallationId, WorkAreaId, UnitId, PointBatchId, DetectionTypeId, PipelineId,
+	WeldingMethodId, GrooveTypeId, IsWelderFirst
+FROM dbo.View_GenerateTrustItem_FJ
+GO
