@@ -1386,3 +1386,133 @@ SELECT DISTINCT ProjectId, InstallationId, WorkAreaId, UnitId, PointBatchId, Det
 	WeldingMethodId, GrooveTypeId, IsWelderFirst
 FROM dbo.View_GenerateTrustItem_FJ
 GO
+-- NewTrustBatchCode is the trust code; CheckTrustBatchId is the trust's id once an NDE report exists for it; DetectionRateCode is the pipeline's; TrustUnit is the name of the trusting unit, else empty.
+CREATE VIEW dbo.View_Batch_BatchTrust AS
+SELECT t.TrustBatchId, t.TrustBatchCode, t.TrustBatchCode AS NewTrustBatchCode, t.TrustDate, t.NDEUuit,
+	t.ProjectId, pr.ProjectCode, t.UnitId, t.InstallationId, t.PipelineId, p.PipelineCode, t.DetectionTypeId,
+	t.IsCheck, t.TopointBatch, t.SurfaceState, t.DetectionTiming, t.QuaCertFile, t.AcceptStandard,
+	u.UnitCode, u.UnitName, i.InstallationName, i.InstallationCode, dt.DetectionTypeCode,
+	(SELECT MAX(n.TrustBatchId) FROM dbo.Batch_NDE n WHERE n.TrustBatchId = t.TrustBatchId) AS CheckTrustBatchId,
+	dt.TestStandard, dt.TechLevel, r.DetectionRateCode, g.GrooveTypeCode,
+	COALESCE(u.UnitName, '') AS TrustUnit, wm.WeldingMethodCode, pc.PIPClassCode
+FROM dbo.Batch_BatchTrust t
+LEFT JOIN dbo.Base_Project pr ON pr.ProjectId = t.ProjectId
+LEFT JOIN dbo.Base_Unit u ON u.UnitId = t.UnitId
+LEFT JOIN dbo.Project_Installation i ON i.InstallationId = t.InstallationId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = t.PipelineId
+LEFT JOIN dbo.Base_DetectionType dt ON dt.DetectionTypeId = t.DetectionTypeId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = p.DetectionRateId
+LEFT JOIN dbo.Base_GrooveType g ON g.GrooveTypeId = t.GrooveTypeId
+LEFT JOIN dbo.Base_WeldingMethod wm ON wm.WeldingMethodId = t.WeldingMethodId
+LEFT JOIN dbo.Base_PIPClass pc ON pc.PIPClassId = p.PIPClassId
+GO
+-- Number counts the items of the trust in joint code order; TrustDate is the trust date as text; WelderCode is the cover welder's, else the backing welder's; DetectionRateCode is the point batch's; IsCancelTrust and IsWelderFirst are 是/否.
+CREATE VIEW dbo.View_Batch_BatchTrustItem AS
+SELECT ROW_NUMBER() OVER (PARTITION BY ti.TrustBatchId ORDER BY j.WeldJointCode) AS Number,
+	ti.TrustBatchItemId, ti.TrustBatchId, ti.PointBatchItemId, ti.WeldJointId, ti.CreateDate, ti.TrustNum,
+	t.TrustType, ti.RepairNum, ti.FilmNum, t.TrustBatchCode, t.ProjectId,
+	CAST(t.TrustDate AS VARCHAR(10)) AS TrustDate, t.InstallationId, i.InstallationCode, wa.WorkAreaCode,
+	p.PipelineCode, pc.PipingClassCode, j.WeldJointCode, m.MaterialCode, j.JointArea,
+	COALESCE(cw.WelderCode, bw.WelderCode) AS WelderCode, wt.WeldTypeCode, CAST(j.Dia AS FLOAT) AS Dia,
+	CAST(j.Size AS FLOAT) AS Size, CAST(j.Thickness AS FLOAT) AS Thickness, wm.WeldingMethodCode,
+	j.Specification, j.Remark, r.DetectionRateCode, pi.PointDate, pi.AcceptLevel, p.Sheet, pc.PNO,
+	CASE WHEN ti.IsCancelTrust = 1 THEN '是' ELSE '否' END AS IsCancelTrust,
+	CASE WHEN pi.IsWelderFirst = 1 THEN '是' ELSE '否' END AS IsWelderFirst
+FROM dbo.Batch_BatchTrustItem ti
+LEFT JOIN dbo.Batch_BatchTrust t ON t.TrustBatchId = ti.TrustBatchId
+LEFT JOIN dbo.Project_Installation i ON i.InstallationId = t.InstallationId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = ti.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+LEFT JOIN dbo.Base_PipingClass pc ON pc.PipingClassId = j.PipingClassId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = j.Material1Id
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+LEFT JOIN dbo.Welder_Welder bw ON bw.WelderId = j.BackingWelderId
+LEFT JOIN dbo.Base_WeldType wt ON wt.WeldTypeId = j.WeldTypeId
+LEFT JOIN dbo.Base_WeldingMethod wm ON wm.WeldingMethodId = j.WeldingMethodId
+LEFT JOIN dbo.Batch_PointBatchItem pi ON pi.PointBatchItemId = ti.PointBatchItemId
+LEFT JOIN dbo.Batch_PointBatch pb ON pb.PointBatchId = pi.PointBatchId
+LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = pb.DetectionRateId
+GO
+CREATE VIEW dbo.View_Batch_BatchTrustItemSelect AS
+SELECT TrustBatchItemId, TrustBatchId, PointBatchItemId, WeldJointId, CreateDate, TrustNum, TrustType,
+	RepairNum, FilmNum, TrustBatchCode, ProjectId, TrustDate, InstallationId, InstallationCode, WorkAreaCode,
+	PipelineCode, PipingClassCode, WeldJointCode, MaterialCode, JointArea, WelderCode, WeldTypeCode, Dia,
+	Size, Thickness, WeldingMethodCode, Specification, Remark, DetectionRateCode, PointDate, AcceptLevel,
+	Sheet, PNO, IsCancelTrust, IsWelderFirst
+FROM dbo.View_Batch_BatchTrustItem
+GO
+-- NDEUnitName is the name of the inspecting unit; the detection type is the trust's.
+CREATE VIEW dbo.View_Batch_NDE AS
+SELECT n.NDEID, n.TrustBatchId, n.ProjectId, n.UnitId, n.InstallationId, n.NDEUnit, n.NDECode, n.NDEDate,
+	n.NDEMan, n.AuditDate, n.Remark, u.UnitName, nu.UnitName AS NDEUnitName, i.InstallationName,
+	t.TrustBatchCode, t.DetectionTypeId, dt.DetectionTypeCode
+FROM dbo.Batch_NDE n
+LEFT JOIN dbo.Base_Unit u ON u.UnitId = n.UnitId
+LEFT JOIN dbo.Base_Unit nu ON nu.UnitId = n.NDEUnit
+LEFT JOIN dbo.Project_Installation i ON i.InstallationId = n.InstallationId
+LEFT JOIN dbo.Batch_BatchTrust t ON t.TrustBatchId = n.TrustBatchId
+LEFT JOIN dbo.Base_DetectionType dt ON dt.DetectionTypeId = t.DetectionTypeId
+GO
+-- CheckResultStr is CheckResult 1 as 合格 (passed), 2 as 不合格 (failed), else empty; WelderCode is the cover welder's.
+CREATE VIEW dbo.View_Batch_NDEItem AS
+SELECT ni.NDEItemID, ni.NDEID, ni.TrustBatchItemId, t.TrustBatchCode, n.ProjectId, n.UnitId, n.InstallationId,
+	ni.DetectionTypeId, ni.RequestDate, ni.RepairLocation, ni.TotalFilm, ni.PassFilm, ni.CheckResult,
+	ni.NDEReportNo, ni.FilmDate, ni.ReportDate, ni.SubmitDate, ni.CheckDefects, ni.JudgeGrade, ni.Remark,
+	CASE ni.CheckResult WHEN '1' THEN '合格' WHEN '2' THEN '不合格' ELSE '' END AS CheckResultStr,
+	p.PipelineCode, j.WeldJointCode, ti.WeldJointId, j.WeldingDailyId, p.WorkAreaId, wa.WorkAreaCode,
+	cw.WelderCode, j.BackingWelderId
+FROM dbo.Batch_NDEItem ni
+JOIN dbo.Batch_NDE n ON n.NDEID = ni.NDEID
+LEFT JOIN dbo.Batch_BatchTrustItem ti ON ti.TrustBatchItemId = ni.TrustBatchItemId
+LEFT JOIN dbo.Batch_BatchTrust t ON t.TrustBatchId = ti.TrustBatchId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = ti.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+GO
+-- The trust items that have no NDE item yet; ISO_IsoNo is the pipeline code, JOT_Dia the joint's diameter as text, JOT_Sch its ANSI schedule, PointDate the point date as text.
+CREATE VIEW dbo.View_NDTBacklogList AS
+SELECT t.ProjectId, t.InstallationId, t.UnitId, ti.TrustBatchItemId, p.PipelineCode AS ISO_IsoNo,
+	pc.PipingClassName, j.WeldJointCode, j.JointArea, COALESCE(cw.WelderCode, bw.WelderCode) AS WelderCode,
+	wt.WeldTypeName, CAST(j.Dia AS NVARCHAR(100)) AS JOT_Dia, j.ANSISCH AS JOT_Sch,
+	CAST(pi.PointDate AS VARCHAR(100)) AS PointDate, t.DetectionTypeId, dt.DetectionTypeName, pc.PNO,
+	t.TrustBatchCode
+FROM dbo.Batch_BatchTrustItem ti
+LEFT JOIN dbo.Batch_BatchTrust t ON t.TrustBatchId = ti.TrustBatchId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = ti.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Base_PipingClass pc ON pc.PipingClassId = j.PipingClassId
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+LEFT JOIN dbo.Welder_Welder bw ON bw.WelderId = j.BackingWelderId
+LEFT JOIN dbo.Base_WeldType wt ON wt.WeldTypeId = j.WeldTypeId
+LEFT JOIN dbo.Batch_PointBatchItem pi ON pi.PointBatchItemId = ti.PointBatchItemId
+LEFT JOIN dbo.Base_DetectionType dt ON dt.DetectionTypeId = t.DetectionTypeId
+WHERE NOT EXISTS (SELECT 1 FROM dbo.Batch_NDEItem ni WHERE ni.TrustBatchItemId = ti.TrustBatchItemId)
+GO
+-- The NDE reports none of whose items carries a report number yet.
+CREATE VIEW dbo.View_NoReportNdt AS
+SELECT n.NDEID
+FROM dbo.Batch_NDE n
+WHERE NOT EXISTS (SELECT 1 FROM dbo.Batch_NDEItem ni WHERE ni.NDEID = n.NDEID AND ni.NDEReportNo IS NOT NULL)
+GO
+-- One row per NDE item; PTP_ID is the test package that lists the pipeline; WeldType is the weld type's code; CheckResult is 1 as 合格, 2 as 不合格, else empty.
+CREATE VIEW dbo.View_CheckResultSummary AS
+SELECT p.PipelineId, p.PipelineCode, j.WeldJointCode, cw.WelderCode, ni.TotalFilm, dt.DetectionTypeCode,
+	ni.NDEReportNo, (SELECT MAX(l.PTP_ID) FROM dbo.PTP_PipelineList l WHERE l.PipelineId = p.PipelineId) AS PTP_ID,
+	wt.WeldTypeCode AS WeldType,
+	CASE ni.CheckResult WHEN '1' THEN '合格' WHEN '2' THEN '不合格' ELSE '' END AS CheckResult
+FROM dbo.Batch_NDEItem ni
+LEFT JOIN dbo.Batch_BatchTrustItem ti ON ti.TrustBatchItemId = ni.TrustBatchItemId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = ti.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+LEFT JOIN dbo.Base_DetectionType dt ON dt.DetectionTypeId = ni.DetectionTypeId
+LEFT JOIN dbo.Base_WeldType wt ON wt.WeldTypeId = j.WeldTypeId
+GO
+-- TrustBatchItemId is the trust item made for the repair.
+CREATE VIEW dbo.View_RepairRecord AS
+SELECT r.RepairRecordId, r.RepairRecordCode, r.NoticeDate, r.ProjectId, r.InstallationId, r.UnitId, r.AuditDate,
+	(SELECT MAX(ti.TrustBatchItemId) FROM dbo.Batch_BatchTrustItem ti WHERE ti.RepairRecordId = r.RepairRecordId) AS TrustBatchItemId
+FROM dbo.Repair_RepairRecord r
+GO
