@@ -1516,3 +1516,142 @@ SELECT r.RepairRecordId, r.RepairRecordCode, r.NoticeDate, r.ProjectId, r.Instal
 	(SELECT MAX(ti.TrustBatchItemId) FROM dbo.Batch_BatchTrustItem ti WHERE ti.RepairRecordId = r.RepairRecordId) AS TrustBatchItemId
 FROM dbo.Repair_RepairRecord r
 GO
+-- Per project welder, over the joints of the project that the welder covered or backed: all of them and their sizes, those checked on a first (non-repair) trust, those with a repair record, those pointed by expansion (ToPointBatchItemId set), those that passed their first check, and the first checks' films; rates are percentages as text.
+CREATE VIEW dbo.View_WelderPerformance AS
+SELECT x.ProjectId, x.WelderId, x.WelderCode, x.WelderName, x.UnitName, x.CertificateValidity, x.WelderLevel,
+	x.nowtotal_din, x.nowtotal_jot, x.OneCheckJotNum, x.OneCheckRepairJotNum, x.ExpandJotNum, x.OneCheckPassJotNum,
+	CASE WHEN x.OneCheckJotNum = 0 THEN NULL ELSE CAST(CAST(ROUND(100.0 * x.OneCheckPassJotNum / x.OneCheckJotNum, 2) AS DECIMAL(9,2)) AS NVARCHAR(11)) END AS passRate,
+	x.OneCheckTotalFilm, x.OneCheckPassFilm,
+	CASE WHEN x.OneCheckTotalFilm = 0 THEN NULL ELSE CAST(CAST(ROUND(100.0 * x.OneCheckPassFilm / x.OneCheckTotalFilm, 2) AS DECIMAL(9,2)) AS NVARCHAR(11)) END AS passfilmrate
+FROM (
+	SELECT pw.ProjectId, pw.WelderId, w.WelderCode, w.WelderName, u.UnitName, w.CertificateValidity, w.WelderLevel,
+		(SELECT SUM(j.Size) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)) AS nowtotal_din,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)) AS nowtotal_jot,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
+			AND EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL)) AS OneCheckJotNum,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
+			AND EXISTS (SELECT 1 FROM dbo.Repair_RepairRecord r WHERE r.WeldJointId = j.WeldJointId)) AS OneCheckRepairJotNum,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
+			AND EXISTS (SELECT 1 FROM dbo.Batch_PointBatchItem pi WHERE pi.WeldJointId = j.WeldJointId AND pi.ToPointBatchItemId IS NOT NULL)) AS ExpandJotNum,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
+			AND EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL AND ni.CheckResult = '1')) AS OneCheckPassJotNum,
+		(SELECT COALESCE(SUM(ni.TotalFilm), 0) FROM dbo.Pipeline_WeldJoint j JOIN dbo.Batch_BatchTrustItem ti ON ti.WeldJointId = j.WeldJointId JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId
+			WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId) AND ti.RepairRecordId IS NULL) AS OneCheckTotalFilm,
+		(SELECT COALESCE(SUM(ni.PassFilm), 0) FROM dbo.Pipeline_WeldJoint j JOIN dbo.Batch_BatchTrustItem ti ON ti.WeldJointId = j.WeldJointId JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId
+			WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId) AND ti.RepairRecordId IS NULL) AS OneCheckPassFilm
+	FROM dbo.Welder_ProjectWelder pw
+	JOIN dbo.Welder_Welder w ON w.WelderId = pw.WelderId
+	LEFT JOIN dbo.Base_Unit u ON u.UnitId = pw.UnitId
+) x
+GO
+-- One row per repair record, with the repair's welder, the joint and the NDE item and point batch that found the defect.
+CREATE VIEW dbo.View_Temp_WelderRepair AS
+SELECT r.ProjectId, pb.PointBatchCode, r.WelderId, w.WelderCode, j.WeldJointCode, p.PipelineCode, pc.PipingClassCode,
+	j.PipelineId, j.Size, pc.PNO, r.CheckDefects, ni.NDEReportNo, r.RepairDate, r.InstallationId, ni.SubmitDate,
+	j.PipingClassId
+FROM dbo.Repair_RepairRecord r
+LEFT JOIN dbo.Welder_Welder w ON w.WelderId = r.WelderId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = r.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Base_PipingClass pc ON pc.PipingClassId = j.PipingClassId
+LEFT JOIN dbo.Batch_NDEItem ni ON ni.NDEItemID = r.NDEItemID
+LEFT JOIN dbo.Batch_BatchTrustItem ti ON ti.TrustBatchItemId = ni.TrustBatchItemId
+LEFT JOIN dbo.Batch_PointBatchItem pi ON pi.PointBatchItemId = ti.PointBatchItemId
+LEFT JOIN dbo.Batch_PointBatch pb ON pb.PointBatchId = pi.PointBatchId
+GO
+-- The unit and user names are looked up from their ids; DetectionTimeStr is the detection time, else empty.
+CREATE VIEW dbo.View_Hard_Trust AS
+SELECT h.HardTrustID, h.HardTrustNo, h.HardTrustUnit, h.HardTrustDate, h.AuditMan, h.AuditDate, h.HardnessRate,
+	h.HardnessMethod, h.CheckUnit, h.ProjectId, h.InstallationId, h.DetectionTime, h.Sendee, h.Standards,
+	h.InspectionNum, h.CheckNum, h.TestWeldNum, h.HardTrustMan, tu.UnitName AS HardTrustUnitName,
+	cu.UnitName AS checkUnitName, i.InstallationName, au.UserName AS AuditManName,
+	COALESCE(h.DetectionTime, '') AS DetectionTimeStr, tm.UserName AS HardTrustManName
+FROM dbo.Hard_Trust h
+LEFT JOIN dbo.Base_Unit tu ON tu.UnitId = h.HardTrustUnit
+LEFT JOIN dbo.Base_Unit cu ON cu.UnitId = h.CheckUnit
+LEFT JOIN dbo.Project_Installation i ON i.InstallationId = h.InstallationId
+LEFT JOIN dbo.Sys_User au ON au.UserId = h.AuditMan
+LEFT JOIN dbo.Sys_User tm ON tm.UserId = h.HardTrustMan
+GO
+-- WelderCode is the cover welder's, else the backing welder's; MaterialCode is the first material's, else the second's.
+CREATE VIEW dbo.View_Hard_TrustItem AS
+SELECT hi.HardTrustItemID, hi.HardTrustID, hi.HotProessTrustItemId, hi.WeldJointId, hi.IsPass, hi.IsTrust,
+	p.PipelineCode, j.WeldJointCode, j.Specification, j.Remark, p.SingleNumber,
+	COALESCE(cw.WelderCode, bw.WelderCode) AS WelderCode, COALESCE(m1.MaterialCode, m2.MaterialCode) AS MaterialCode
+FROM dbo.Hard_TrustItem hi
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = hi.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Welder_Welder cw ON cw.WelderId = j.CoverWelderId
+LEFT JOIN dbo.Welder_Welder bw ON bw.WelderId = j.BackingWelderId
+LEFT JOIN dbo.Base_Material m1 ON m1.MaterialId = j.Material1Id
+LEFT JOIN dbo.Base_Material m2 ON m2.MaterialId = j.Material2Id
+GO
+CREATE VIEW dbo.View_Hard_Report AS
+SELECT r.HardReportId, r.HardTrustItemID, r.WeldJointId, r.HardReportNo, r.TestingPointNo, r.HardNessValue1,
+	r.HardNessValue2, r.HardNessValue3, r.Remark, j.WeldJointCode, p.PipelineCode
+FROM dbo.Hard_Report r
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = r.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+GO
+-- MaterialCode is the joint's first material.
+CREATE VIEW dbo.View_HotProess_TrustItem AS
+SELECT hi.HotProessTrustItemId, hi.HotProessTrustId, hi.WeldJointId, hi.IsPass, hi.IsHardness, hi.IsTrust,
+	hi.HardTrustItemID, t.ProjectId, t.HotProessTrustNo, t.ProessDate, j.WeldJointCode, p.PipelineCode,
+	j.Specification, m.MaterialCode
+FROM dbo.HotProess_TrustItem hi
+LEFT JOIN dbo.HotProess_Trust t ON t.HotProessTrustId = hi.HotProessTrustId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = hi.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = j.Material1Id
+GO
+-- One row per weld joint and its heat treatment trust item, if any; MaterialCode is the joint's first material.
+CREATE VIEW dbo.View_HotProessTrustItemSearch AS
+SELECT hi.HotProessTrustItemId, hi.HotProessTrustId, j.WeldJointId, j.WeldJointCode, j.WeldingDailyId,
+	j.Specification, j.ProjectId, p.PipelineCode, j.PipelineId, p.UnitId, p.InstallationId, j.WeldingDate,
+	m.MaterialCode, j.IsHotProess
+FROM dbo.Pipeline_WeldJoint j
+LEFT JOIN dbo.HotProess_TrustItem hi ON hi.WeldJointId = j.WeldJointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = j.Material1Id
+GO
+-- Per pipeline of a test package: its joints, the welded ones (with a welding daily), those checked (with an NDE item) and the welded ones not checked; RatioC and Ratio are the checked share of the welded joints in percent; NDTR is the pipeline's detection rate.
+CREATE VIEW dbo.View_PTP_TestPackageAudit AS
+SELECT x.PipelineId, x.PT_PipeId, x.PTP_ID, x.ProjectId, x.WorkAreaCode, x.PipelineCode, x.WeldJointCount,
+	x.WeldJointCountT, x.CountS, x.WeldJointCountT - x.CountS AS CountU, x.NDTR_Name,
+	CASE WHEN x.WeldJointCountT = 0 THEN NULL ELSE CAST(CAST(ROUND(100.0 * x.CountS / x.WeldJointCountT, 2) AS DECIMAL(19,2)) AS NVARCHAR(20)) END AS Ratio,
+	x.NDTR_Rate,
+	CASE WHEN x.WeldJointCountT = 0 THEN NULL ELSE CAST(ROUND(100.0 * x.CountS / x.WeldJointCountT, 2) AS DECIMAL(19,2)) END AS RatioC
+FROM (
+	SELECT l.PipelineId, l.PT_PipeId, l.PTP_ID, tp.ProjectId, wa.WorkAreaCode, p.PipelineCode,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = l.PipelineId) AS WeldJointCount,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = l.PipelineId AND j.WeldingDailyId IS NOT NULL) AS WeldJointCountT,
+		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.PipelineId = l.PipelineId AND j.WeldingDailyId IS NOT NULL
+			AND EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId)) AS CountS,
+		r.DetectionRateCode AS NDTR_Name, COALESCE(r.DetectionRateValue, 0) AS NDTR_Rate
+	FROM dbo.PTP_PipelineList l
+	LEFT JOIN dbo.PTP_TestPackage tp ON tp.PTP_ID = l.PTP_ID
+	LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = l.PipelineId
+	LEFT JOIN dbo.Project_WorkArea wa ON wa.WorkAreaId = p.WorkAreaId
+	LEFT JOIN dbo.Base_DetectionRate r ON r.DetectionRateId = p.DetectionRateId
+) x
+GO
+-- MaterialCode is the joint's first material.
+CREATE VIEW dbo.View_PMI_DelegationDetails AS
+SELECT d.Id, d.Acceptance, d.checkTime, d.reportTime, d.JointId AS WeldJointId, d.Status AS status, d.QualityNo,
+	d.PMIId, pd.ProjectId, pd.DelegationNo, pd.DelegationDate, d.reportNo, j.WeldJointCode, p.PipelineCode,
+	j.Specification, m.MaterialCode, p.WorkAreaId
+FROM dbo.PMI_DelegationDetails d
+LEFT JOIN dbo.PMI_Delegation pd ON pd.Id = d.PMIId
+LEFT JOIN dbo.Pipeline_WeldJoint j ON j.WeldJointId = d.JointId
+LEFT JOIN dbo.Pipeline_Pipeline p ON p.PipelineId = j.PipelineId
+LEFT JOIN dbo.Base_Material m ON m.MaterialId = j.Material1Id
+GO
+-- CheckName and ReCheckName are the user names of Checker and ReChecker.
+CREATE VIEW dbo.View_Check_CheckList AS
+SELECT c.CheckId, c.ProjectArea, c.CheckArea, c.Checker, c.CheckDate, c.CheckDef, c.IsPass, c.CheckUrl,
+	c.ReChecker, c.ReCheckDate, c.ReCheckResult, c.ReCheckUrl, c.Flag, cu.UserName AS CheckName,
+	ru.UserName AS ReCheckName
+FROM dbo.Check_CheckList c
+LEFT JOIN dbo.Sys_User cu ON cu.UserId = c.Checker
+LEFT JOIN dbo.Sys_User ru ON ru.UserId = c.ReChecker
+GO

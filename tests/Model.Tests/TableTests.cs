@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data.Linq.Mapping;
 using Model;
 using SqlServerStandIn;
 using Xunit;
@@ -23,12 +24,12 @@ namespace Model.Tests
 			throw new NotSupportedException(type.Name);
 		}
 
-		[Fact]
-		public void EveryTableTakesARowWithEveryColumnAndGivesItBack()
+		/// <summary>
+		/// Inserts one row into every table, each column set to its Sample value.
+		/// </summary>
+		internal static List<MetaTable> FillEveryTable(Mono.Data.Sqlite.SqliteConnection connection)
 		{
-			var connection = StandInDatabase.Open();
 			var tables = new HJGLDB(connection).Mapping.GetTables().Where(t => !t.RowType.Name.StartsWith("View_")).ToList();
-			Assert.Equal(82, tables.Count);
 			foreach (var table in tables)
 			{
 				object row = Activator.CreateInstance(table.RowType.Type);
@@ -41,6 +42,15 @@ namespace Model.Tests
 				db.GetTable(table.RowType.Type).InsertOnSubmit(row);
 				db.SubmitChanges();
 			}
+			return tables;
+		}
+
+		[Fact]
+		public void EveryTableTakesARowWithEveryColumnAndGivesItBack()
+		{
+			var connection = StandInDatabase.Open();
+			var tables = FillEveryTable(connection);
+			Assert.Equal(82, tables.Count);
 			var reader = new HJGLDB(connection);
 			foreach (var table in tables)
 			{
