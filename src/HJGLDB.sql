@@ -1525,23 +1525,24 @@ SELECT x.ProjectId, x.WelderId, x.WelderCode, x.WelderName, x.UnitName, x.Certif
 	CASE WHEN x.OneCheckTotalFilm = 0 THEN NULL ELSE CAST(CAST(ROUND(100.0 * x.OneCheckPassFilm / x.OneCheckTotalFilm, 2) AS DECIMAL(9,2)) AS NVARCHAR(11)) END AS passfilmrate
 FROM (
 	SELECT pw.ProjectId, pw.WelderId, w.WelderCode, w.WelderName, u.UnitName, w.CertificateValidity, w.WelderLevel,
-		(SELECT SUM(j.Size) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)) AS nowtotal_din,
-		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)) AS nowtotal_jot,
-		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
-			AND EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL)) AS OneCheckJotNum,
-		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
-			AND EXISTS (SELECT 1 FROM dbo.Repair_RepairRecord r WHERE r.WeldJointId = j.WeldJointId)) AS OneCheckRepairJotNum,
-		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
-			AND EXISTS (SELECT 1 FROM dbo.Batch_PointBatchItem pi WHERE pi.WeldJointId = j.WeldJointId AND pi.ToPointBatchItemId IS NOT NULL)) AS ExpandJotNum,
-		(SELECT COUNT(*) FROM dbo.Pipeline_WeldJoint j WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId)
-			AND EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL AND ni.CheckResult = '1')) AS OneCheckPassJotNum,
-		(SELECT COALESCE(SUM(ni.TotalFilm), 0) FROM dbo.Pipeline_WeldJoint j JOIN dbo.Batch_BatchTrustItem ti ON ti.WeldJointId = j.WeldJointId JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId
-			WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId) AND ti.RepairRecordId IS NULL) AS OneCheckTotalFilm,
-		(SELECT COALESCE(SUM(ni.PassFilm), 0) FROM dbo.Pipeline_WeldJoint j JOIN dbo.Batch_BatchTrustItem ti ON ti.WeldJointId = j.WeldJointId JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId
-			WHERE j.ProjectId = pw.ProjectId AND (j.CoverWelderId = pw.WelderId OR j.BackingWelderId = pw.WelderId) AND ti.RepairRecordId IS NULL) AS OneCheckPassFilm
+		SUM(jj.Size) AS nowtotal_din, COUNT(jj.WeldJointId) AS nowtotal_jot,
+		COALESCE(SUM(jj.OneCheck), 0) AS OneCheckJotNum, COALESCE(SUM(jj.Repaired), 0) AS OneCheckRepairJotNum,
+		COALESCE(SUM(jj.Expanded), 0) AS ExpandJotNum, COALESCE(SUM(jj.OneCheckPass), 0) AS OneCheckPassJotNum,
+		COALESCE(SUM(jj.TotalFilm), 0) AS OneCheckTotalFilm, COALESCE(SUM(jj.PassFilm), 0) AS OneCheckPassFilm
 	FROM dbo.Welder_ProjectWelder pw
 	JOIN dbo.Welder_Welder w ON w.WelderId = pw.WelderId
 	LEFT JOIN dbo.Base_Unit u ON u.UnitId = pw.UnitId
+	LEFT JOIN (
+		SELECT j.WeldJointId, j.ProjectId, j.CoverWelderId, j.BackingWelderId, j.Size,
+			CASE WHEN EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL) THEN 1 ELSE 0 END AS OneCheck,
+			CASE WHEN EXISTS (SELECT 1 FROM dbo.Repair_RepairRecord r WHERE r.WeldJointId = j.WeldJointId) THEN 1 ELSE 0 END AS Repaired,
+			CASE WHEN EXISTS (SELECT 1 FROM dbo.Batch_PointBatchItem pi WHERE pi.WeldJointId = j.WeldJointId AND pi.ToPointBatchItemId IS NOT NULL) THEN 1 ELSE 0 END AS Expanded,
+			CASE WHEN EXISTS (SELECT 1 FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL AND ni.CheckResult = '1') THEN 1 ELSE 0 END AS OneCheckPass,
+			(SELECT SUM(ni.TotalFilm) FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL) AS TotalFilm,
+			(SELECT SUM(ni.PassFilm) FROM dbo.Batch_BatchTrustItem ti JOIN dbo.Batch_NDEItem ni ON ni.TrustBatchItemId = ti.TrustBatchItemId WHERE ti.WeldJointId = j.WeldJointId AND ti.RepairRecordId IS NULL) AS PassFilm
+		FROM dbo.Pipeline_WeldJoint j
+	) jj ON jj.ProjectId = pw.ProjectId AND (jj.CoverWelderId = pw.WelderId OR jj.BackingWelderId = pw.WelderId)
+	GROUP BY pw.ProjectWelderId, pw.ProjectId, pw.WelderId, w.WelderCode, w.WelderName, u.UnitName, w.CertificateValidity, w.WelderLevel
 ) x
 GO
 -- One row per repair record, with the repair's welder, the joint and the NDE item and point batch that found the defect.
